@@ -1,0 +1,11 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class AutoRote : MonoBehaviour {
+	/// <summary>
+	/// Spins at 175 degrees per second about the local Y axis, frame-rate independent.
+	/// </summary>
+	public AutoRote() => rotationSpeed = 175;
+
+	public virtual void Update() => gameObject.transform.Rotate(0, rotationSpeed * Time.deltaTime, 0);
+}
