@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class AutoRote : MonoBehaviour {
+	public float rotationSpeed;
+
 	/// <summary>
 	/// Spins at 175 degrees per second about the local Y axis, frame-rate independent.
 	/// </summary>

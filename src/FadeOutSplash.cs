@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class FadeOutSplash : MonoBehaviour {
+	public float delay;
+	public float StartTime;
+	public Texture theTexture;
+
 	public FadeOutSplash() => delay = 1f;
 
 	public virtual void OnLevelWasLoaded() {

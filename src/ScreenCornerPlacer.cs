@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class ScreenCornerPlacer : MonoBehaviour {
+	public int anchorSide;
+	private Camera targetCamera;
+
 	public virtual void Start() {
 		targetCamera = GameObject.FindGameObjectWithTag("MainCamera").camera;
 		// Screen point (0,0) is the bottom-left; anchorSide 1 pins left, 2 pins right, any other

@@ -2,6 +2,20 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class moverange : MonoBehaviour {
+	public float speedX;
+	public float speedY;
+	public float speedZ;
+	public float limitX;
+	public float limitY;
+	public float limitZ;
+	public float tiaozheng;
+	private bool bOpenMenu;
+	private bool bOpenMenu2;
+	private bool xbOpenMenu;
+	private bool xbOpenMenu2;
+	private bool zbOpenMenu;
+	private bool zbOpenMenu2;
+
 	public virtual void Start() {
 		bOpenMenu = true;
 		bOpenMenu2 = false;

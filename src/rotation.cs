@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class rotation : MonoBehaviour {
+	public float rotationx;
+	public float rotationy;
+
 	public virtual void Update() {
 		// Euler angles read back within 0 to 360.
 		rotationx = transform.eulerAngles.x;
