@@ -9,20 +9,20 @@ public partial class moverange : MonoBehaviour {
 	public float limitY;
 	public float limitZ;
 	public float tiaozheng;
-	private bool bOpenMenu;
-	private bool bOpenMenu2;
-	private bool xbOpenMenu;
-	private bool xbOpenMenu2;
-	private bool zbOpenMenu;
-	private bool zbOpenMenu2;
+	private bool movingUp;
+	private bool movingDown;
+	private bool movingRight;
+	private bool movingLeft;
+	private bool movingForward;
+	private bool movingBack;
 
 	public virtual void Start() {
-		bOpenMenu = true;
-		bOpenMenu2 = false;
-		xbOpenMenu = true;
-		xbOpenMenu2 = false;
-		zbOpenMenu = false;
-		zbOpenMenu2 = true;
+		movingUp = true;
+		movingDown = false;
+		movingRight = true;
+		movingLeft = false;
+		movingForward = false;
+		movingBack = true;
 	}
 
 	/// <summary>
@@ -30,45 +30,45 @@ public partial class moverange : MonoBehaviour {
 	/// </summary>
 	public virtual void Update() {
 		// Speed is per frame, not scaled by deltaTime, so motion depends on frame rate.
-		if (bOpenMenu)
+		if (movingUp)
 			transform.Translate(0, speedY / 11, 0);
-		if (bOpenMenu2)
+		if (movingDown)
 			transform.Translate(0, -speedY / 11, 0);
 		if (!(transform.localPosition.y <= limitY)) {
-			bOpenMenu = false;
-			bOpenMenu2 = true;
+			movingUp = false;
+			movingDown = true;
 		}
 		if (!(transform.localPosition.y >= -limitY)) {
-			bOpenMenu = true;
-			bOpenMenu2 = false;
+			movingUp = true;
+			movingDown = false;
 		}
 
-		if (xbOpenMenu)
+		if (movingRight)
 			transform.Translate(speedX / 11, 0, 0);
-		if (xbOpenMenu2)
+		if (movingLeft)
 			transform.Translate(-speedX / 11, 0, 0);
 		if (!(transform.localPosition.x <= limitX)) {
-			xbOpenMenu = false;
-			xbOpenMenu2 = true;
+			movingRight = false;
+			movingLeft = true;
 		}
 		if (!(transform.localPosition.x >= -limitX)) {
-			xbOpenMenu = true;
-			xbOpenMenu2 = false;
+			movingRight = true;
+			movingLeft = false;
 		}
 
 		// Z starts moving negative, unlike X and Y.
-		if (zbOpenMenu)
+		if (movingForward)
 			transform.Translate(0, 0, speedZ / 11);
-		if (zbOpenMenu2)
+		if (movingBack)
 			transform.Translate(0, 0, -speedZ / 11);
 		// tiaozheng shifts the Z range the limits are checked against.
 		if (!((transform.localPosition.z + tiaozheng) <= limitZ)) {
-			zbOpenMenu = false;
-			zbOpenMenu2 = true;
+			movingForward = false;
+			movingBack = true;
 		}
 		if (!((transform.localPosition.z + tiaozheng) >= -limitZ)) {
-			zbOpenMenu = true;
-			zbOpenMenu2 = false;
+			movingForward = true;
+			movingBack = false;
 		}
 	}
 }
